@@ -4,9 +4,100 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("tsdataModel", "FK__Hours__Assignmen__1ED998B2", "Assignment", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(TimesheetMVC.Models.Assignment), "Hours", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TimesheetMVC.Models.Hour), true)]
+[assembly: EdmRelationshipAttribute("tsdataModel", "FK__Assignmen__Proje__1920BF5C", "Project", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(TimesheetMVC.Models.Project), "Assignments", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TimesheetMVC.Models.Assignment), true)]
+[assembly: EdmRelationshipAttribute("tsdataModel", "FK__Projects__Client__1BFD2C07", "Client", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(TimesheetMVC.Models.Client), "Projects", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TimesheetMVC.Models.Project), true)]
+
+#endregion
+
 namespace TimesheetMVC.Models
 {
     #region Entities
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="tsdataModel", Name="Assignment")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class Assignment : EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 AssignmentID
+        {
+            get
+            {
+                return _AssignmentID;
+            }
+            set
+            {
+                if (_AssignmentID != value)
+                {
+                    OnAssignmentIDChanging(value);
+                    ReportPropertyChanging("AssignmentID");
+                    _AssignmentID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("AssignmentID");
+                    OnAssignmentIDChanged();
+                }
+            }
+        }
+        private global::System.Int32 _AssignmentID;
+        partial void OnAssignmentIDChanging(global::System.Int32 value);
+        partial void OnAssignmentIDChanged();
+
+        #endregion
+
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="tsdataModel", Name="Client")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class Client : EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 ClientID
+        {
+            get
+            {
+                return _ClientID;
+            }
+            set
+            {
+                if (_ClientID != value)
+                {
+                    OnClientIDChanging(value);
+                    ReportPropertyChanging("ClientID");
+                    _ClientID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ClientID");
+                    OnClientIDChanged();
+                }
+            }
+        }
+        private global::System.Int32 _ClientID;
+        partial void OnClientIDChanging(global::System.Int32 value);
+        partial void OnClientIDChanged();
+
+        #endregion
+
+    }
     
     /// <summary>
     /// No Metadata Documentation available.
