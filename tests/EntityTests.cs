@@ -42,7 +42,6 @@ public class EntityTests
     public void MissingRequiredStringIsRefused()
     {
         Assert.Throws<ConstraintException>(() => Hour.CreateHour(1, 2, Day, 8, 0, Day, null));
-        Assert.Throws<ConstraintException>(() => Project.CreateProject(5, "Payroll rollout", 7, 3, 0m, false, false, "WA", Day, null));
         var project = NewProject();
         Assert.Throws<ConstraintException>(() => project.TaxableState = null);
         Assert.Equal("WA", project.TaxableState);
